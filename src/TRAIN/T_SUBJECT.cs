@@ -1,0 +1,203 @@
+using System;
+
+namespace ZalbeNo.Model.TRAIN
+{
+    /// <summary>
+    /// 训练科目-通用实体类
+    /// </summary>
+    [Serializable]
+    public class T_SUBJECT
+    {
+        #region Private Members
+        /// <summary>
+        /// The fifth spare field is spelt EXTENDFORE; the column mapping depends on that spelling.
+        /// </summary>
+        private string _id;
+        private string _name;
+        private string _description;
+        private string _categoryid;
+        private string _remark;
+        private string _extendone;
+        private string _extendtwo;
+        private string _extendthree;
+        private string _extendfore;
+        private string _extendfive;
+        #endregion
+        #region Default Constructor
+        /// <summary>
+        /// Parameterless constructor for serializers and row mapping.
+        /// </summary>
+        public T_SUBJECT()
+        {
+        }
+        #endregion
+
+        /// <summary>
+        /// 组织机构id
+        /// </summary>
+        public string ORG_ID { get; set; }
+
+        /// <summary>
+        /// 组织机构名称
+        /// </summary>
+        public string ORG_NAME { get; set; }
+
+        /// <summary>
+        /// 科目类别
+        /// </summary>
+        public string CATEGORY_NAME { get; set; }
+
+        /// <summary>
+        /// 成绩单位
+        /// </summary>
+        public string UNITOFMEASUREMEN { get; set; }
+        
+        #region Public Properties
+
+        /// <summary>
+        /// Key of the subject; score, plan and standard rows point to it as SUBJECTID or
+        /// SUBJECTCONTENT.
+        /// </summary>
+        public string ID
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                _id = value;
+            }
+        }
+        /// <summary>
+        /// 训练科目名称
+        /// </summary>
+        public string NAME
+        {
+            get
+            {
+                return _name;
+            }
+            set
+            {
+                _name = value;
+            }
+        }
+        /// <summary>
+        /// 训练科目描述
+        /// </summary>
+        public string DESCRIPTION
+        {
+            get
+            {
+                return _description;
+            }
+            set
+            {
+                _description = value;
+            }
+        }
+        /// <summary>
+        /// 科目类别Id
+        /// </summary>
+        public string CATEGORY_ID
+        {
+            // Points at T_SUBJECTBCATEGORY.ID; CATEGORY_NAME above is the joined display name.
+            get
+            {
+                return _categoryid;
+            }
+            set
+            {
+                _categoryid = value;
+            }
+        }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string REMARK
+        {
+            get
+            {
+                return _remark;
+            }
+            set
+            {
+                _remark = value;
+            }
+        }
+        /// <summary>
+        /// 备用字段1
+        /// </summary>
+        public string EXTENDONE
+        {
+            get
+            {
+                return _extendone;
+            }
+            set
+            {
+                _extendone = value;
+            }
+        }
+        /// <summary>
+        /// 备用字段2
+        /// </summary>
+        public string EXTENDTWO
+        {
+            get
+            {
+                return _extendtwo;
+            }
+            set
+            {
+                _extendtwo = value;
+            }
+        }
+        /// <summary>
+        /// 备用字段3
+        /// </summary>
+        public string EXTENDTHREE
+        {
+            get
+            {
+                return _extendthree;
+            }
+            set
+            {
+                _extendthree = value;
+            }
+        }
+        /// <summary>
+        /// 备用字段4
+        /// </summary>
+        public string EXTENDFORE
+        {
+            get
+            {
+                return _extendfore;
+            }
+            set
+            {
+                _extendfore = value;
+            }
+        }
+        /// <summary>
+        /// 备用字段5
+        /// </summary>
+        public string EXTENDFIVE
+        {
+            get
+            {
+                return _extendfive;
+            }
+            set
+            {
+                _extendfive = value;
+            }
+        }
+
+
+        #endregion
+    }
+}
