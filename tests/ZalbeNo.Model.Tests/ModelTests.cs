@@ -80,5 +80,20 @@ namespace ZalbeNo.Model.Tests
             Assert.Single(command.Parameters);
             Assert.Equal("O'Brien", command.Parameters["@name"].Value);
         }
+
+        [Fact]
+        public void PatrolRatiosAreWholePercentsRoundedHalfUp()
+        {
+            var seventh = new OA_PATROL_Statistics_TableMO { SpotCPCK = 2, SpotCPCount = 7, SpotCSCK = 2, SpotCSCount = 7, SpotXCCK = 2, SpotXCCount = 7 };
+            var half = new OA_PATROL_Statistics_TableMO { SpotCPCK = 1, SpotCPCount = 8, SpotCSCK = 1, SpotCSCount = 8, SpotXCCK = 1, SpotXCCount = 8 };
+            var none = new OA_PATROL_Statistics_TableMO();
+
+            foreach (var (row, expected) in new[] { (seventh, "29％"), (half, "13％"), (none, "0％") })
+            {
+                Assert.Equal(expected, row.SpotCPRatio);
+                Assert.Equal(expected, row.SpotCSRatio);
+                Assert.Equal(expected, row.SpotXCRatio);
+            }
+        }
     }
 }
