@@ -49,9 +49,8 @@ namespace ZalbeNo.Model.TRAIN
                 if (!string.IsNullOrWhiteSpace(this.Birthday))
                 {
                     DateTime date;
-                    // The TryParse result is ignored; on a bad date the value is
-                    // DateTime.MinValue, which gives a very large age.
-                    DateTime.TryParse(this.Birthday, out date);
+                    // A Birthday that does not parse gives no age, as a blank one does.
+                    if (!DateTime.TryParse(this.Birthday, out date)) return "";
                     // Adding "" turns the int into its string form.
                     return GetAgeByBirthdate(date) + "";
                 }

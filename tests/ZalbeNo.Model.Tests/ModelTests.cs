@@ -7,6 +7,7 @@ using ZalbeNo.Model;
 using ZalbeNo.Model.FIRE;
 using ZalbeNo.Model.OA;
 using ZalbeNo.Model.TBL;
+using ZalbeNo.Model.TRAIN;
 
 namespace ZalbeNo.Model.Tests
 {
@@ -94,6 +95,27 @@ namespace ZalbeNo.Model.Tests
                 Assert.Equal(expected, row.SpotCSRatio);
                 Assert.Equal(expected, row.SpotXCRatio);
             }
+        }
+
+        [Fact]
+        public void AgeComesFromBirthdayOrIdnumberAndIsBlankWhenUnknown()
+        {
+            DateTime today = DateTime.Now.Date;
+            string ageFrom1985March12 = (today.Year - 1985 - (today < new DateTime(today.Year, 3, 12) ? 1 : 0)).ToString();
+
+            var long18 = new ORGMonthUserMo { Idnumber = "110101198503120011" };
+            Assert.Equal(ageFrom1985March12, long18.Age);
+            Assert.Equal("1985-03-12", long18.Birthday);
+
+            var short15 = new ORGMonthUserMo { Idnumber = "110101850312001" };
+            Assert.Equal(ageFrom1985March12, short15.Age);
+            Assert.Equal("1985-03-12", short15.Birthday);
+
+            string tomorrowThirtyYearsBack = today.AddYears(-30).AddDays(1).ToString("yyyy-MM-dd");
+            Assert.Equal((30 - 1).ToString(), new ORGMonthUserMo { Birthday = tomorrowThirtyYearsBack }.Age);
+
+            Assert.Equal("0", new ORGMonthUserMo { Birthday = today.AddYears(1).ToString("yyyy-MM-dd") }.Age);
+            Assert.Equal("", new ORGMonthUserMo { Birthday = "1985-13-45" }.Age);
         }
     }
 }
