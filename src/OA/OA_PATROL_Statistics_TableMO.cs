@@ -78,12 +78,12 @@ namespace ZalbeNo.Model.OA
             {
                 // A count below 1 is replaced by 1 to avoid dividing by zero, so a zero count
                 // yields SpotCPCK*100 percent. For example, 0 checked gives 0％.
-                double a = SpotCPCount < 1 ? 1 : SpotCPCount;
+                double total = SpotCPCount < 1 ? 1 : SpotCPCount;
                 // Dividing by a double keeps the fraction. For example, 3 checked of 4 gives 0.75,
                 // then 75, shown as "75％". The percent is rounded to a whole number, half away
                 // from zero (2 of 7 gives "29％", 1 of 8 gives "13％"). The suffix is a full-width
                 // percent sign.
-                return Math.Round(SpotCPCK * 100 / a, MidpointRounding.AwayFromZero).ToString() + "％";//四舍五入
+                return Math.Round(SpotCPCK * 100 / total, MidpointRounding.AwayFromZero).ToString() + "％";//四舍五入
             }
         }
 
@@ -95,8 +95,8 @@ namespace ZalbeNo.Model.OA
             get
             {
                 // Uses the same zero guard as SpotCPRatio: a count below 1 is treated as 1.
-                double a = SpotCSCount < 1 ? 1 : SpotCSCount;
-                return Math.Round(SpotCSCK * 100 / a, MidpointRounding.AwayFromZero).ToString() + "％";
+                double total = SpotCSCount < 1 ? 1 : SpotCSCount;
+                return Math.Round(SpotCSCK * 100 / total, MidpointRounding.AwayFromZero).ToString() + "％";
             }
         }
 
@@ -109,8 +109,8 @@ namespace ZalbeNo.Model.OA
             {
                 // Uses the same guard and format. For example, 1 checked of 3 gives
                 // Math.Round(33.3)=33, shown as "33％".
-                double a = SpotXCCount < 1 ? 1 : SpotXCCount;
-                return Math.Round(SpotXCCK * 100 / a, MidpointRounding.AwayFromZero).ToString() + "％";
+                double total = SpotXCCount < 1 ? 1 : SpotXCCount;
+                return Math.Round(SpotXCCK * 100 / total, MidpointRounding.AwayFromZero).ToString() + "％";
             }
         }
 
